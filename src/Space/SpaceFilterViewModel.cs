@@ -2,7 +2,6 @@ namespace PrivoRo.Models.Space
 {
     #region using directive
     using PrivoRo.Models.Common;
-    using PrivoRo.Models.LookUp;
     using PrivoRo.Models.Media;
     using PrivoRo.Models.Rating;
     using PrivoRo.Models.User;

@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Json;
+using System.Text;
+using System.Xml;
+using PrivoRo.Models.Common;
+
+namespace PrivoRo.Models.Example
+{
+    /// <summary>
+    /// Reads one contract as the mobile application sends it (JSON, from standard input) and
+    /// writes it as the WCF service sends it (XML, to standard output).
+    /// </summary>
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            Type contractType = args.Length == 1 ? typeof(CommonCustomError).Assembly.GetType(args[0]) : null;
+            if (contractType == null)
+            {
+                Console.Error.WriteLine("unknown contract type; give one full type name from PrivoRo.Models");
+                return 1;
+            }
+
+            object contract;
+            try
+            {
+                using (Stream json = new MemoryStream(Encoding.UTF8.GetBytes(Console.In.ReadToEnd())))
+                {
+                    contract = new DataContractJsonSerializer(contractType).ReadObject(json);
+                }
+            }
+            catch (SerializationException e)
+            {
+                Console.Error.WriteLine("the JSON is not a " + contractType.FullName + ": " + e.Message.Split('\n')[0].Trim());
+                return 1;
+            }
+
+            using (XmlWriter xml = XmlWriter.Create(Console.Out, new XmlWriterSettings { Indent = true }))
+            {
+                new DataContractSerializer(contractType).WriteObject(xml, contract);
+            }
+            Console.Out.WriteLine();
+            return 0;
+        }
+    }
+}
