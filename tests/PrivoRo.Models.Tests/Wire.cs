@@ -45,7 +45,8 @@ namespace PrivoRo.Models.Tests
 
         public static T RoundTrip<T>(Func<Type, XmlObjectSerializer> serializer, T value)
         {
-            return (T)Read(serializer(typeof(T)), Write(serializer(typeof(T)), value));
+            XmlObjectSerializer contract = serializer(typeof(T));
+            return (T)Read(contract, Write(contract, value));
         }
 
         public static object Fill(Type type, int depth = 0)
