@@ -17,7 +17,7 @@ namespace PrivoRo.Models.Example
         public static int Main(string[] args)
         {
             Type contractType = args.Length == 1 ? typeof(CommonCustomError).Assembly.GetType(args[0]) : null;
-            if (contractType == null)
+            if (contractType == null || contractType.ContainsGenericParameters)
             {
                 Console.Error.WriteLine("unknown contract type; give one full type name from PrivoRo.Models");
                 return 1;
@@ -30,6 +30,8 @@ namespace PrivoRo.Models.Example
                 {
                     contract = new DataContractJsonSerializer(contractType).ReadObject(json);
                 }
+                // A dry run first: an enum member the JSON left at a number it lacks fails here, before any output.
+                new DataContractSerializer(contractType).WriteObject(Stream.Null, contract);
             }
             catch (SerializationException e)
             {

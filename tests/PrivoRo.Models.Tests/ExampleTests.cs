@@ -50,6 +50,15 @@ namespace PrivoRo.Models.Tests
             Assert.Equal(1, Run(space, out output, out error, "PrivoRo.Models.Space.NoSuchViewModel"));
             Assert.Equal("", output);
             Assert.Single(error.TrimEnd().Split('\n'));
+
+            Assert.Equal(1, Run("{\"SpaceId\":7,\"RentDetail\":[{\"SpaceType\":1}]}", out output, out error, "PrivoRo.Models.Space.SpaceViewModel"));
+            Assert.Equal("", output);
+            Assert.Contains("SpaceRentType", error);
+            Assert.Single(error.TrimEnd().Split('\n'));
+
+            Assert.Equal(1, Run("{}", out output, out error, "PrivoRo.Models.Common.CommonServiceResponse`1"));
+            Assert.Equal("", output);
+            Assert.Single(error.TrimEnd().Split('\n'));
         }
     }
 }
