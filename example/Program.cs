@@ -23,15 +23,20 @@ namespace PrivoRo.Models.Example
                 return 1;
             }
 
-            object contract;
+            // The XML is written to memory inside the try, so a contract the XML side refuses (an enum
+            // member the JSON left at a number it lacks) writes nothing to standard output.
+            MemoryStream xmlBytes = new MemoryStream();
             try
             {
+                object contract;
                 using (Stream json = new MemoryStream(Encoding.UTF8.GetBytes(Console.In.ReadToEnd())))
                 {
                     contract = new DataContractJsonSerializer(contractType).ReadObject(json);
                 }
-                // A dry run first: an enum member the JSON left at a number it lacks fails here, before any output.
-                new DataContractSerializer(contractType).WriteObject(Stream.Null, contract);
+                using (XmlWriter xml = XmlWriter.Create(xmlBytes, new XmlWriterSettings { Indent = true, Encoding = new UTF8Encoding(false) }))
+                {
+                    new DataContractSerializer(contractType).WriteObject(xml, contract);
+                }
             }
             catch (SerializationException e)
             {
@@ -39,10 +44,7 @@ namespace PrivoRo.Models.Example
                 return 1;
             }
 
-            using (XmlWriter xml = XmlWriter.Create(Console.Out, new XmlWriterSettings { Indent = true }))
-            {
-                new DataContractSerializer(contractType).WriteObject(xml, contract);
-            }
+            Console.Out.Write(Encoding.UTF8.GetString(xmlBytes.ToArray()));
             Console.Out.WriteLine();
             return 0;
         }
