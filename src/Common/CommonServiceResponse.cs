@@ -32,12 +32,12 @@ namespace PrivoRo.Models.Common
             set { _Error_value = value; }
         }
 
-        private T _result_value;
+        private T _Result_value;
         [DataMember]
         public T Result_value
         {
-            get { return _result_value; }
-            set { _result_value = value; }
+            get { return _Result_value; }
+            set { _Result_value = value; }
         }
 
 
